@@ -1,6 +1,5 @@
 using ArcGIS.Desktop.Core.Events;
 using ArcGIS.Desktop.Core;
-using ArcGIS.Desktop.Extensions;
 using ArcGIS.Desktop.Framework;
 using ArcGIS.Desktop.Framework.Contracts;
 using ArcGIS.Desktop.Framework.Threading.Tasks;

@@ -1,15 +1,11 @@
 using ArcGIS.Desktop.Framework.Contracts;
 using ArcGIS.Desktop.Framework;
-using ArcGIS.Core.Data;
-using ArcGIS.Core.Data.Exceptions;
 using ArcGIS.Desktop.Core.Geoprocessing;
 using ArcGIS.Desktop.Core.Events;
 using ArcGIS.Desktop.Framework.Dialogs;
 using ArcGIS.Desktop.Mapping;
-using ArcGIS.Desktop.Mapping.Events;
 using System;
 using System.Linq;
-using System.Windows.Controls;
 using System.IO;
 using System.Threading;
 

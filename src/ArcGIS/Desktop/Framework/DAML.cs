@@ -1,6 +1,5 @@
 namespace ArcGIS.Desktop.Framework
 {
-  [System.Diagnostics.DebuggerNonUserCode]
   public static partial class DAML
   {
     public static partial class Button
