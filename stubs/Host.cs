@@ -92,7 +92,7 @@ namespace ArcGIS.Desktop.Framework
             Project.Current = new Project(Path.GetFullPath(path));
             foreach (var module in _modules.Where(m => m.Value.Instance != null))
             {
-                var settings = projectSettings.TryGetValue(module.Key, out section) ? new ModuleSettingsReader(section) : null;
+                var settings = projectSettings.TryGetValue(module.Key, out var held) ? new ModuleSettingsReader(held) : null;
                 module.Value.Instance.OnReadSettingsAsync(settings).Wait();
             }
             ProjectOpenedEvent.Publish(new ProjectEventArgs());
