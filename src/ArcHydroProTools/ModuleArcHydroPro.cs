@@ -252,6 +252,9 @@ namespace ArcHydroProTools
                 {
                     _moduleSettings.Clear();
                 }
+                // The config of a project opened before this one is not carried into it.
+                ModuleArcHydroPro.AHConfig.Clear();
+                ModuleArcHydroPro.__debug_level = 0;
                 string __config_file;
                 __config_file = loadConfig(); 
                     
@@ -324,8 +327,7 @@ namespace ArcHydroProTools
         /// <summary>
         /// Merges the project's JSON file into AHConfig and returns its path, or an empty string if
         /// the file is absent. Strings and ints overwrite existing entries; nested objects are
-        /// added only when their key is new, so nodes already built in this session win over the
-        /// file.
+        /// added only when their key is new.
         /// </summary>
         public static string loadConfig()
         {
@@ -433,7 +435,7 @@ namespace ArcHydroProTools
         #region Symbol Helpers
 
         /// <summary>
-        /// Create a red CIMPointSymbol of the specified style.
+        /// Create a CIMPointSymbol of the specified color, size and style.
         /// </summary>
         /// <param name="style">Marker style of the point symbol.</param>
         /// <returns>The <see cref="Task"/> to await.</returns>
@@ -441,8 +443,7 @@ namespace ArcHydroProTools
         {
             return QueuedTask.Run(() =>
             {
-                // the default symbol...
-                return SymbolFactory.Instance.ConstructPointSymbol(ColorFactory.Instance.RedRGB, 6, style);
+                return SymbolFactory.Instance.ConstructPointSymbol(color, size, style);
             });
         }
 

@@ -61,9 +61,9 @@ namespace ArcHydroProTools
                         case "OnEndExecute":
                             var ret = o as IGPResult;
 
-                            // Index 2 assumes the tool returns at least three output values; fewer
-                            // would throw.
-                            var id1 = ret.Values[2];
+                            // A cancelled or failed run may end with fewer than three output
+                            // values: the empty string then leaves AHConfig as it is.
+                            var id1 = ret.Values.ElementAtOrDefault(2) ?? "";
                             ModuleArcHydroPro.MakeConfigNode(ModuleArcHydroPro.GPT_PointDelineator, id1);
 
                             // zoom to the delineated polygon

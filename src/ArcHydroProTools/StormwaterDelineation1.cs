@@ -38,10 +38,12 @@ namespace ArcHydroProTools
                 if (event_name == "OnEndExecute")
                 {
                     IGPResult gpResult = o as IGPResult;
-                    string OutputWshed = gpResult.Values[2];
+                    // A cancelled or failed run may end with fewer values or parameters: these are
+                    // then null.
+                    string OutputWshed = gpResult.Values.ElementAtOrDefault(2);
                     List<Tuple<string, string, string, bool>> list = gpResult.Parameters.ToList();
                     // Index 10 selects the eleventh tool parameter.
-                    var modelOut = list[10].Item3;
+                    var modelOut = list.ElementAtOrDefault(10)?.Item3;
                 }
             });
 

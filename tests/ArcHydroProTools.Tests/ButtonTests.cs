@@ -79,6 +79,11 @@ namespace ArcHydroProTools.Tests
                 Host.RunToolDialog("a", "b", "{}");
                 Assert.DoesNotContain("Zoomed", session.Output);
                 Assert.False(GeoprocessingPaneVisible);
+
+                // A cancelled or failed run ends with no output values.
+                Host.Click("ArcHydroProTools_PointDelineationGP");
+                Host.RunToolDialog();
+                Assert.False(GeoprocessingPaneVisible);
             }
         }
 
@@ -96,6 +101,9 @@ namespace ArcHydroProTools.Tests
                 Assert.Contains(dialog + "Progress dialog hidden", session.Output.Replace("\r", ""));
 
                 Host.RunToolDialog("a", "b", "c");
+                // A cancelled or failed run ends with no output values.
+                Host.Click("ArcHydroProTools_StormwaterDelineation1");
+                Host.RunToolDialog();
             }
         }
     }

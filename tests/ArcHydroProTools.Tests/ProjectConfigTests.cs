@@ -29,6 +29,15 @@ namespace ArcHydroProTools.Tests
                 Host.SaveProject();
                 Assert.Equal(SiteJson, session.ConfigFileText);
                 Assert.Contains($"Config params were saved to {session.ConfigFile}.", session.Output);
+
+                // A second project gets its own config and none of the first one's.
+                string other = Path.Combine(session.Folder, "other.aprx"), otherJson = Path.Combine(session.Folder, "other.json");
+                File.WriteAllText(other, "");
+                File.WriteAllText(otherJson, "{\"Node\":{\"k\":\"w\"}}");
+                Host.OpenProject(other);
+                MakeDirty();
+                Host.SaveProject();
+                Assert.Equal("{\"Node\":{\"k\":\"w\"},\"debug_level\":0}", File.ReadAllText(otherJson).Trim());
             }
         }
 
