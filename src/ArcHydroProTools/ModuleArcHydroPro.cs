@@ -36,7 +36,7 @@ namespace ArcHydroProTools
         /// <summary>
         /// Retrieve the singleton instance to this module here
         /// </summary>
-        public static new ModuleArcHydroPro Current
+        public static ModuleArcHydroPro Current
         {
             get
             {
@@ -55,7 +55,6 @@ namespace ArcHydroProTools
                 // value yields the sentinel again, so the next read retries.
                 if (_AHToolbox == C_tool_box_not_set)
                 {
-                    string location = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                     // Registry.GetValue returns null when the key itself is absent, so the
                     // property can then return null rather than the sentinel.
                     _AHToolbox = Registry.GetValue(@"HKEY_CURRENT_USER\Software\ArchydroToolsforArcGISPro",
@@ -103,13 +102,11 @@ namespace ArcHydroProTools
             Dictionary<string, string> configNode = new Dictionary<string, string>();
             try
             {
-                Dictionary<string, string> dicFlowPathConfig = new Dictionary<string, string>();
                 JavaScriptSerializer jsSerializer = new JavaScriptSerializer();
 
                 if (json_config != "")
                 {
                     dynamic dyn = jsSerializer.Deserialize<object>(json_config);
-                    string json_text = jsSerializer.Serialize(dyn);
                     foreach (var key in dyn.Keys)
                     {
                         dynamic dynItem = dyn[key];
@@ -155,7 +152,7 @@ namespace ArcHydroProTools
             {
                 foreach (string item in configNode.Keys)
                 {
-                    dynamic dynItem = configNode[item.ToString()];
+                    dynamic dynItem = configNode[item];
 
                     if (dynItem is string || dynItem is int)
                         item_text = leading_spaces + $"{item} {dynItem}";
@@ -191,7 +188,6 @@ namespace ArcHydroProTools
         /// </summary>
         protected void readAHSettings()
         {
-            string location = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             AHToolbox = Registry.GetValue(@"HKEY_CURRENT_USER\Software\ArchydroToolsforArcGISPro",
                 @"ArcHydroToolBoxPath", C_tool_box_not_set) as string;
         }
@@ -255,8 +251,7 @@ namespace ArcHydroProTools
                 // The config of a project opened before this one is not carried into it.
                 ModuleArcHydroPro.AHConfig.Clear();
                 ModuleArcHydroPro.__debug_level = 0;
-                string __config_file;
-                __config_file = loadConfig(); 
+                string __config_file = loadConfig();
                     
                 if((ModuleArcHydroPro.__debug_level & 2) == 2)
                     MessageBox.Show(string.Format("Loading from {0}", __config_file));
@@ -278,8 +273,7 @@ namespace ArcHydroProTools
                 // keeps its existing JSON file.
                 if(Project.Current.IsDirty)
                 {
-                    string __config_file;
-                    __config_file = saveConfig();
+                    string __config_file = saveConfig();
                     if ((ModuleArcHydroPro.__debug_level & 2) == 2)
                     {
                         string message = "";
@@ -305,13 +299,13 @@ namespace ArcHydroProTools
         /// </summary>
         public static string saveConfig()
         {
-            string config_text = "";
+            string config_file = "";
             if (ModuleArcHydroPro.AHConfig.Count > 0)
             {
                 System.Web.Script.Serialization.JavaScriptSerializer ser = new System.Web.Script.Serialization.JavaScriptSerializer();
                 string config_json = ser.Serialize(ModuleArcHydroPro.AHConfig);
-                config_text = getConfigFileName();
-                FileStream file_stream = new FileStream(config_text, FileMode.Create, FileAccess.ReadWrite);
+                config_file = getConfigFileName();
+                FileStream file_stream = new FileStream(config_file, FileMode.Create, FileAccess.ReadWrite);
                 StreamWriter stream_writer = new StreamWriter(file_stream);
                 stream_writer.WriteLine(config_json);
                 stream_writer.Flush();
@@ -320,7 +314,7 @@ namespace ArcHydroProTools
                 file_stream.Close();
             }
             
-            return config_text;
+            return config_file;
 
         }
 
@@ -331,15 +325,14 @@ namespace ArcHydroProTools
         /// </summary>
         public static string loadConfig()
         {
-            string config_text = "";
             // get the config file name
-            config_text = getConfigFileName();
+            string config_file = getConfigFileName();
             try
             {
-                if (File.Exists(config_text))
+                if (File.Exists(config_file))
                 {
                     // read the json formatted file
-                    string __config_string = File.ReadAllText(config_text);
+                    string __config_string = File.ReadAllText(config_file);
                     if((__debug_level & 2) ==2)
                         MessageBox.Show(__config_string);
                     System.Web.Script.Serialization.JavaScriptSerializer ser =
@@ -347,15 +340,14 @@ namespace ArcHydroProTools
                     var dic_param = (dynamic)ser.Deserialize<Object>(__config_string);
                     foreach(var __param in dic_param.Keys)
                     {
-                        dynamic __config_value;
-                        __config_value = dic_param[__param];
+                        dynamic __config_value = dic_param[__param];
                         // insert/update config parameter if __param is a string parameter
                         if (__config_value is string)
                         {
                             if (ModuleArcHydroPro.AHConfig.ContainsKey(__param))
-                                ModuleArcHydroPro.AHConfig[__param] = (dynamic)__config_value as string;
+                                ModuleArcHydroPro.AHConfig[__param] = __config_value as string;
                             else
-                                ModuleArcHydroPro.AHConfig.Add(__param, (dynamic)__config_value);
+                                ModuleArcHydroPro.AHConfig.Add(__param, __config_value);
                         }
                         // insert/update debug_level
                         else if (__config_value is int)
@@ -365,7 +357,7 @@ namespace ArcHydroProTools
                             // matches the stored number.
                             if (Int32.TryParse(__config_value.ToString(), out result) == false)
                                 result = 0;
-                            if (__param=="debug_level")
+                            if (__param == TN_DEBUG_LEVEL)
                                 __debug_level = __config_value;
 
                             if (ModuleArcHydroPro.AHConfig.ContainsKey(__param))
@@ -405,7 +397,7 @@ namespace ArcHydroProTools
                 }
                 else
                 {
-                    config_text = "";
+                    config_file = "";
                 }
             }
             catch(Exception ex)
@@ -413,7 +405,7 @@ namespace ArcHydroProTools
                 MessageBox.Show("loadConfig:" + ex.ToString());
             }
 
-            return config_text;
+            return config_file;
         }
 
         /// <summary>
@@ -461,12 +453,9 @@ namespace ArcHydroProTools
                 {
                     color = ColorFactory.Instance.RedRGB;
                 }
-                CIMLineSymbol newLineSymbol;
-                CIMStroke mainLineSymbol;
-                CIMMarker markerSymbol;
                 // The stroke is always red; only the vertex markers take the passed color.
-                mainLineSymbol = SymbolFactory.Instance.ConstructStroke(ColorFactory.Instance.RedRGB, size);
-                markerSymbol = SymbolFactory.Instance.ConstructMarker(color, markersize);
+                CIMStroke mainLineSymbol = SymbolFactory.Instance.ConstructStroke(ColorFactory.Instance.RedRGB, size);
+                CIMMarker markerSymbol = SymbolFactory.Instance.ConstructMarker(color, markersize);
                 // Markers sit on every vertex, including both ends, rotated to follow the line.
                 markerSymbol.MarkerPlacement = new CIMMarkerPlacementOnVertices()
                 {
@@ -475,11 +464,10 @@ namespace ArcHydroProTools
                     Offset = 0
                 };
 
-                newLineSymbol = new CIMLineSymbol()
+                return new CIMLineSymbol()
                 {
                     SymbolLayers = new CIMSymbolLayer[] {markerSymbol, mainLineSymbol}
                 };
-                return newLineSymbol;
             });
         }
 
