@@ -32,28 +32,21 @@ namespace ArcHydroProTools
 
             string uri = ArcGIS.Desktop.Core.Project.Current.URI;
 
-            string currentDate = DateTime.Now.ToString("MM/dd/yyyy H:mm");
-
-
             // GetEntryAssembly is the host process, so this reports the application's name,
             // version and bitness rather than the add-in's.
-            AssemblyName processorArchitecture = System.Reflection.Assembly.GetEntryAssembly().GetName();
+            AssemblyName entryAssemblyName = System.Reflection.Assembly.GetEntryAssembly().GetName();
 
-            string AHpath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-
-            string arch = String.Format("{0}, {1}", processorArchitecture.FullName, processorArchitecture.ProcessorArchitecture);
+            string arch = String.Format("{0}, {1}", entryAssemblyName.FullName, entryAssemblyName.ProcessorArchitecture);
 
             msgLong = msgLong + "\r\nHydroConfig:\r\nAHConfig loading from:\r\nAHToolbox: \r\n" + ModuleArcHydroPro.AHToolbox + "\r\nArcGISPro Project Doc:" + uri + "\r\n" + arch;
             /*
              * Get the App IPanes and their ids
              * */
 
-            IList<uint> ids = new List<uint>();
             string Panelist = "";
 
             foreach (Pane p in FrameworkApplication.Panes)
             {
-                ids.Add(p.InstanceID);
                 // Each pane is appended on a new line as "id. caption)", so the list starts with a
                 // blank line.
                 Panelist = String.Format("{0}\n{1}. {2})", Panelist, p.InstanceID, p.Caption);
@@ -61,8 +54,7 @@ namespace ArcHydroProTools
 
             //Close the Panel
             var DPs = FrameworkApplication.DockPaneManager.DockPanes;
-            string msg = "";
-            msg = String.Format("ModuleArcHydroPro.AHConfig has {0} elements.", ModuleArcHydroPro.AHConfig.Count);
+            string msg = String.Format("ModuleArcHydroPro.AHConfig has {0} elements.", ModuleArcHydroPro.AHConfig.Count);
             
             string json_config    = "";
             // Serialisation is skipped for an empty config, leaving json_config empty for the
@@ -72,16 +64,13 @@ namespace ArcHydroProTools
                 System.Web.Script.Serialization.JavaScriptSerializer jsSerializer = new System.Web.Script.Serialization.JavaScriptSerializer();
                 json_config = jsSerializer.Serialize(ModuleArcHydroPro.AHConfig);
             }
-            // currentDate is reused here to hold the config text; the date computed above is
-            // overwritten before it is used.
-            currentDate = ModuleArcHydroPro.dictToString(ModuleArcHydroPro.AHConfig, "");
-            msg = msg + "\r\n" + currentDate;
+            string configText = ModuleArcHydroPro.dictToString(ModuleArcHydroPro.AHConfig, "");
+            msg = msg + "\r\n" + configText;
 
             
             msgLong = msgLong + "\r\n" + msg;
             
             DockPane found = null;
-            msg = "";
             msg =String.Format("You have {0} dockable panes",DPs.Count());
             foreach (var DP in DPs)
             {

@@ -63,8 +63,8 @@ namespace ArcHydroProTools
 
                             // A cancelled or failed run may end with fewer than three output
                             // values: the empty string then leaves AHConfig as it is.
-                            var id1 = ret.Values.ElementAtOrDefault(2) ?? "";
-                            ModuleArcHydroPro.MakeConfigNode(ModuleArcHydroPro.GPT_PointDelineator, id1);
+                            var json_config = ret.Values.ElementAtOrDefault(2) ?? "";
+                            ModuleArcHydroPro.MakeConfigNode(ModuleArcHydroPro.GPT_PointDelineator, json_config);
 
                             // zoom to the delineated polygon
                             var mapView = MapView.Active;
